@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS "SignUpTable" ("Id" serial PRIMARY KEY, "Name" text, "Email" text, "Password" text);
